@@ -57,7 +57,10 @@ namespace SyleRo.Tests {
     
     public class EventProviderTests {
         
-        /// <summary>Creates the provider as the runtime does, from the ComEventInterface attribute.</summary>
+        /// <summary>
+        /// Creates the provider as the runtime does, from the ComEventInterface attribute. The
+        /// runtime keeps it on the control; a test that fires keeps it alive, or its finalizer unadvises.
+        /// </summary>
         private static _DVxCtrlEvents_Event CreateProvider(FakeConnectionPoints control) {
             ComEventInterfaceAttribute attribute = typeof(_DVxCtrlEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>();
             Assert.Equal(typeof(_DVxCtrlEvents), attribute.SourceInterface);
@@ -82,6 +85,7 @@ namespace SyleRo.Tests {
             Assert.Equal(new int[] { 320, 240 }, position);
             control.Fire(sink => { sink.ConnectSuccess(); sink.ConnectFail(); sink.error(); });
             Assert.Equal(1, errors);
+            GC.KeepAlive(events);
         }
         
         [Fact]
@@ -102,6 +106,18 @@ namespace SyleRo.Tests {
             Assert.Equal(new int[] { control.Advised[0] }, control.Unadvised);
             control.Fire(sink => sink.ConnectFail());
             Assert.Equal(10, fails);
+            GC.KeepAlive(events);
+        }
+        
+        [Fact]
+        public void DisposeUnadvisesEveryHandler() {
+            FakeConnectionPoints control = new FakeConnectionPoints();
+            _DVxCtrlEvents_Event events = CreateProvider(control);
+            events.error += () => { };
+            events.ConnectSuccess += () => { };
+            
+            ((IDisposable)events).Dispose();
+            Assert.Equal(control.Advised, control.Unadvised);
         }
     }
 }

@@ -127,12 +127,11 @@ namespace SyleRo {
         ulong GetPVFLength();
         
         /// <summary>
-        /// The position is passed as a 32-bit I4 even though the name suggests 64 bits and
-        /// GetPVFPosition returns a ulong, so a position above int.MaxValue cannot be sent through
-        /// this call.
+        /// The position goes out as a 64-bit U8, the type GetPVFPosition returns, so a position read
+        /// there can be passed back without narrowing.
         /// </summary>
         [DispId(21)]
-        int SeekPVF([In(), MarshalAs(UnmanagedType.I4)] int u64Pos);
+        int SeekPVF([In(), MarshalAs(UnmanagedType.U8)] ulong u64Pos);
         
         [DispId(22)]
         [return: MarshalAs(UnmanagedType.U8)]

@@ -76,13 +76,12 @@ namespace SyleRo
         [DispId(0x13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int SendPVFFileCommand(int dwCmd, int dwSpeed);
         /// <summary>
-        /// The length and position are 64-bit unsigned values. SeekPVF below takes only an int, so
-        /// positions beyond int.MaxValue cannot be passed to it as declared.
+        /// The length and position are 64-bit unsigned values, the same type SeekPVF below takes.
         /// </summary>
         [DispId(20), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern ulong GetPVFLength();
         [DispId(0x15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern int SeekPVF(int u64Pos);
+        public virtual extern int SeekPVF(ulong u64Pos);
         [DispId(0x16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern ulong GetPVFPosition();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x17)]

@@ -514,10 +514,9 @@ namespace AxSyleRo {
         }
         
         /// <summary>
-        /// Takes a 32-bit int, while GetPVFLength and GetPVFPosition return 64-bit unsigned values;
-        /// a position above int.MaxValue cannot be passed here without narrowing it.
+        /// Takes a 64-bit unsigned position, the type GetPVFLength and GetPVFPosition return.
         /// </summary>
-        public virtual int SeekPVF(int u64Pos) {
+        public virtual int SeekPVF(System.UInt64 u64Pos) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeekPVF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
