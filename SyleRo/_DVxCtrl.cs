@@ -1,9 +1,6 @@
 namespace SyleRo {
     using System;
-    using System.Drawing.Design;
     using System.Runtime.InteropServices;
-    using System.Windows.Forms;
-    using System.Windows.Forms.Design;
     
     
     /// <summary>

@@ -3,7 +3,7 @@ namespace SyleRo
 	/// <summary>
 	/// Helper class containing _DVxCtrlEvents_EventProvider delegates
 	/// </summary>
-	[global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+	[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed class _DVxCtrlEvents_SinkHelper : _DVxCtrlEvents
 	{
@@ -32,11 +32,11 @@ namespace SyleRo
 			}
 		}
 
-		public void MouseDown(System.Int16 a, System.Int16 b, System.Int32 c, System.Int32 d)
+		public void MouseDown(System.Int16 button, System.Int16 shift, System.Int32 x, System.Int32 y)
 		{
 			if (m_MouseDownDelegate != null)
 			{
-				this.m_MouseDownDelegate(a, b, c, d);
+				this.m_MouseDownDelegate(button, shift, x, y);
 				return;
 			}
 		}
@@ -80,12 +80,10 @@ namespace SyleRo
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {0x7f, 0x2a, 0xe1, 0x8b, 0xdc, 0x3e, 0x2, 0x4a, 0xa3, 0x97, 0x29, 0x45, 0x1e, 0xc5, 0xf7, 0xa8});
+            System.Guid tmpIID = typeof(_DVxCtrlEvents).GUID;
 			// The IID must name the event interface that _DVxCtrlEvents_SinkHelper implements,
 			// because Advise hands that helper to the connection point it returns.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint);
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
 		    // A new list is created on every Init, which runs only while no helpers are
 		    // registered.
 		    this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -111,12 +109,10 @@ namespace SyleRo
 					}
 
 					_DVxCtrlEvents_SinkHelper sinkHelper = new _DVxCtrlEvents_SinkHelper();
-					global::System.Int32 cookie;
 					// Each handler gets its own sink helper and its own Advise call, so the
 					// control holds one connection per subscribed handler. The returned cookie is
 					// kept on the helper because Unadvise needs it to drop that connection.
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_errorDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -171,9 +167,7 @@ namespace SyleRo
 					}
 
 					_DVxCtrlEvents_SinkHelper sinkHelper = new _DVxCtrlEvents_SinkHelper();
-					global::System.Int32 cookie;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_MouseDownDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -219,9 +213,7 @@ namespace SyleRo
 					}
 
 					_DVxCtrlEvents_SinkHelper sinkHelper = new _DVxCtrlEvents_SinkHelper();
-					global::System.Int32 cookie;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ConnectSuccessDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
@@ -267,9 +259,7 @@ namespace SyleRo
 					}
 
 					_DVxCtrlEvents_SinkHelper sinkHelper = new _DVxCtrlEvents_SinkHelper();
-					global::System.Int32 cookie;
-					m_ConnectionPoint.Advise(sinkHelper, out cookie);
-					sinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ConnectFailDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}
