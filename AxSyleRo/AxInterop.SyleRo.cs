@@ -73,8 +73,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDVRMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetDVRMode();
-            return _ret;
+            return ocx.GetDVRMode();
         }
         
         public virtual void SetShowAudioPic(int show) {
@@ -95,24 +94,21 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSoundPause", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint _ret = ocx.SetSoundPause();
-            return _ret;
+            return ocx.SetSoundPause();
         }
         
         public virtual uint SetSoundRestart() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSoundRestart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint _ret = ocx.SetSoundRestart();
-            return _ret;
+            return ocx.SetSoundRestart();
         }
         
         public virtual uint GetPassAudio() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPassAudio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint _ret = ocx.GetPassAudio();
-            return _ret;
+            return ocx.GetPassAudio();
         }
         
         public virtual void SetPassAudio(int stat) {
@@ -126,8 +122,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPassPVFAudio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint _ret = ocx.GetPassPVFAudio();
-            return _ret;
+            return ocx.GetPassPVFAudio();
         }
         
         public virtual void SetPassPVFAudio(int stat) {
@@ -144,16 +139,14 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartPVFBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.StartPVFBackup(ch, audio, strfile);
-            return _ret;
+            return ocx.StartPVFBackup(ch, audio, strfile);
         }
         
         public virtual bool StopPVFBackup(int ch) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StopPVFBackup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.StopPVFBackup(ch);
-            return _ret;
+            return ocx.StopPVFBackup(ch);
         }
         
         /// <summary>
@@ -164,8 +157,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartPVFBackupPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.StartPVFBackupPath(ch, audio, strPath);
-            return _ret;
+            return ocx.StartPVFBackupPath(ch, audio, strPath);
         }
         
         public virtual void SetAudioRecoedch(int ch) {
@@ -186,8 +178,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendPlayRecTCommand2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.SendPlayRecTCommand2(dwPlayTime);
-            return _ret;
+            return ocx.SendPlayRecTCommand2(dwPlayTime);
         }
         
         public virtual void SetTOAVI() {
@@ -251,16 +242,14 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConnectToDVR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.ConnectToDVR(serverIP, serverPort, account, password);
-            return _ret;
+            return ocx.ConnectToDVR(serverIP, serverPort, account, password);
         }
         
         public virtual bool StartToCaptureAVI(string nCommand) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartToCaptureAVI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.StartToCaptureAVI(nCommand);
-            return _ret;
+            return ocx.StartToCaptureAVI(nCommand);
         }
         
         public virtual void SetFrameRate(int iFramerate) {
@@ -281,32 +270,28 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVideoFormat", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.SetVideoFormat(dwFormat);
-            return _ret;
+            return ocx.SetVideoFormat(dwFormat);
         }
         
         public virtual int GetPVFLengthB() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPVFLengthB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetPVFLengthB();
-            return _ret;
+            return ocx.GetPVFLengthB();
         }
         
         public virtual int GetPVFPositionB() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPVFPositionB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetPVFPositionB();
-            return _ret;
+            return ocx.GetPVFPositionB();
         }
         
         public virtual string GetPVFFileName() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPVFFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = ocx.GetPVFFileName();
-            return _ret;
+            return ocx.GetPVFFileName();
         }
         
         /// <summary>
@@ -318,16 +303,14 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.ExportToFile(u64PosBegin, u64PosEnd, lpszFilePath, bImed);
-            return _ret;
+            return ocx.ExportToFile(u64PosBegin, u64PosEnd, lpszFilePath, bImed);
         }
         
         public virtual System.UInt64 GetViewFrameC() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewFrameC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.UInt64 _ret = ocx.GetViewFrameC();
-            return _ret;
+            return ocx.GetViewFrameC();
         }
         
         public virtual void ResetViewFrameC() {
@@ -341,16 +324,14 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShowSpilt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetShowSpilt();
-            return _ret;
+            return ocx.GetShowSpilt();
         }
         
         public virtual string ShowCaptureFileName() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCaptureFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _ret = ocx.ShowCaptureFileName();
-            return _ret;
+            return ocx.ShowCaptureFileName();
         }
         
         /// <summary>
@@ -361,8 +342,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Connect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.Connect(serverIP, serverPort, account, password, viewch);
-            return _ret;
+            return ocx.Connect(serverIP, serverPort, account, password, viewch);
         }
         
         public virtual void ConnectViaDDns(string dDnsIP, int dDnsPort, string dvrName, string password) {
@@ -376,8 +356,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Disconnect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.Disconnect();
-            return _ret;
+            return ocx.Disconnect();
         }
         
         public virtual void SendKeyCommand(short btKeyCode) {
@@ -409,8 +388,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.ChangeMode(mode, decMode, numCh);
-            return _ret;
+            return ocx.ChangeMode(mode, decMode, numCh);
         }
         
         public virtual void SendPBFCommand(uint dwFunction, uint dwChnum, uint dwPlayrat) {
@@ -424,24 +402,21 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRecTimeRate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetRecTimeRate();
-            return _ret;
+            return ocx.GetRecTimeRate();
         }
         
         public virtual int GetCurrentRecTime() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentRecTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetCurrentRecTime();
-            return _ret;
+            return ocx.GetCurrentRecTime();
         }
         
         public virtual int GetTotalRecTime() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalRecTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetTotalRecTime();
-            return _ret;
+            return ocx.GetTotalRecTime();
         }
         
         public virtual void SendPlayRecTCommand(uint dwChnum, uint dwPlayTime) {
@@ -455,8 +430,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConnectDVR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.ConnectDVR(serverIP, serverPort, account, password);
-            return _ret;
+            return ocx.ConnectDVR(serverIP, serverPort, account, password);
         }
         
         public virtual void OnPauseView(int lPause, int lChanum) {
@@ -477,40 +451,35 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDvrConnStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.GetDvrConnStatus();
-            return _ret;
+            return ocx.GetDvrConnStatus();
         }
         
         public virtual int StillCapture(string lpszFileName) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StillCapture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.StillCapture(lpszFileName);
-            return _ret;
+            return ocx.StillCapture(lpszFileName);
         }
         
         public virtual int OpenPVFFile(string lpszFileName, int dwCh, int bDisk) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenPVFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.OpenPVFFile(lpszFileName, dwCh, bDisk);
-            return _ret;
+            return ocx.OpenPVFFile(lpszFileName, dwCh, bDisk);
         }
         
         public virtual int SendPVFFileCommand(int dwCmd, int dwSpeed) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SendPVFFileCommand", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.SendPVFFileCommand(dwCmd, dwSpeed);
-            return _ret;
+            return ocx.SendPVFFileCommand(dwCmd, dwSpeed);
         }
         
         public virtual System.UInt64 GetPVFLength() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPVFLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.UInt64 _ret = ocx.GetPVFLength();
-            return _ret;
+            return ocx.GetPVFLength();
         }
         
         /// <summary>
@@ -520,16 +489,14 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeekPVF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.SeekPVF(u64Pos);
-            return _ret;
+            return ocx.SeekPVF(u64Pos);
         }
         
         public virtual System.UInt64 GetPVFPosition() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPVFPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.UInt64 _ret = ocx.GetPVFPosition();
-            return _ret;
+            return ocx.GetPVFPosition();
         }
         
         public virtual void GetPlayRecbyTime(uint dwChnum, uint dwPlayTime) {
@@ -543,48 +510,42 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _ret = ocx.ClearScreen();
-            return _ret;
+            return ocx.ClearScreen();
         }
         
         public virtual int PlayFileColse() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PlayFileColse", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.PlayFileColse();
-            return _ret;
+            return ocx.PlayFileColse();
         }
         
         public virtual int OpenSoundDevice() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenSoundDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.OpenSoundDevice();
-            return _ret;
+            return ocx.OpenSoundDevice();
         }
         
         public virtual int GetChannelNumber() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChannelNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetChannelNumber();
-            return _ret;
+            return ocx.GetChannelNumber();
         }
         
         public virtual int SetSingleScreen(int nCh) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSingleScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.SetSingleScreen(nCh);
-            return _ret;
+            return ocx.SetSingleScreen(nCh);
         }
         
         public virtual int GetTimeOffSet() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTimeOffSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetTimeOffSet();
-            return _ret;
+            return ocx.GetTimeOffSet();
         }
         
         public virtual void SetMute(int bMute) {
@@ -605,8 +566,7 @@ namespace AxSyleRo {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVolume", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _ret = ocx.GetVolume();
-            return _ret;
+            return ocx.GetVolume();
         }
         
         /// <summary>
@@ -725,8 +685,7 @@ namespace AxSyleRo {
         }
         
         public virtual void error() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnerror(this.parent, e);
+            this.parent.RaiseOnerror(this.parent, new System.EventArgs());
         }
         
         /// <summary>
@@ -734,18 +693,15 @@ namespace AxSyleRo {
         /// parameter instead of four.
         /// </summary>
         public virtual void MouseDown(short button, short shift, int x, int y) {
-            _DVxCtrlEvents_MouseDownEvent e = new _DVxCtrlEvents_MouseDownEvent(button, shift, x, y);
-            this.parent.RaiseOnMouseDownEvent(this.parent, e);
+            this.parent.RaiseOnMouseDownEvent(this.parent, new _DVxCtrlEvents_MouseDownEvent(button, shift, x, y));
         }
         
         public virtual void ConnectSuccess() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnConnectSuccess(this.parent, e);
+            this.parent.RaiseOnConnectSuccess(this.parent, new System.EventArgs());
         }
         
         public virtual void ConnectFail() {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnConnectFail(this.parent, e);
+            this.parent.RaiseOnConnectFail(this.parent, new System.EventArgs());
         }
     }
     

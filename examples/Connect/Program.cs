@@ -1,6 +1,5 @@
 namespace Connect {
     using System;
-    using System.ComponentModel;
     using System.Windows.Forms;
     using AxSyleRo;
     
@@ -19,10 +18,10 @@ namespace Connect {
             }
             Form form = new Form();
             AxVxCtrl control = new AxVxCtrl();
-            ((ISupportInitialize)(control)).BeginInit();
+            control.BeginInit();
             control.Dock = DockStyle.Fill;
             form.Controls.Add(control);
-            ((ISupportInitialize)(control)).EndInit();
+            control.EndInit();
             control.ConnectSuccess += (sender, e) => Console.WriteLine("ConnectSuccess");
             control.ConnectFail += (sender, e) => Console.WriteLine("ConnectFail");
             control.error += (sender, e) => Console.WriteLine("error");
